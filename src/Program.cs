@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+using Eduviz.Gui;
+
+namespace Eduviz
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // Must run before any window is created, otherwise it throws
+            // InvalidOperationException.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+}
