@@ -459,6 +459,7 @@ namespace Eduviz.Gui
             this.averageStudentRadioButton1.TabStop = true;
             this.averageStudentRadioButton1.Text = "Student";
             this.averageStudentRadioButton1.UseVisualStyleBackColor = true;
+            this.averageStudentRadioButton1.CheckedChanged += new System.EventHandler(this.averageRadioButton1_CheckedChanged);
             // 
             // averageClassRadioButton1
             // 

@@ -266,7 +266,7 @@ namespace Eduviz.Gui
             GraphPane pane = graph.GraphPane;
 
             int percentstuint = 0; // 0==false
-            Boolean percentstuBool = false;
+            Boolean percentstuBool = true;
             Boolean avgperstu = false;
 
             List<double[]> valueList = new List<double[]>();
@@ -364,6 +364,10 @@ namespace Eduviz.Gui
 
             int tmp1;
             int tmp2 = 0;
+            foreach(BoxObj band in cutoffBands) {
+                pane.GraphObjList.Remove(band);
+            }
+            cutoffBands.Clear();
             // Builds one band per grade, from the bottom up. The grid lists grades top-down (A 90,
             // B 80, C 70, D 60, F 0), so row lim-i-1 reads D, C, B, A in turn. With the defaults
             // the bands span 0-60, 60-70, 70-80, 80-90, and then 90-100 from the final call. Band
@@ -422,8 +426,8 @@ namespace Eduviz.Gui
 
         private void clearGraph(ZedGraphControl graph) {
             GraphPane pane = graph.GraphPane;
-            // Only bar and line curves are removed. Objects in GraphObjList, such as the cutoff
-            // boxes, are left on the pane.
+            // Only bar and line curves are removed. Objects in GraphObjList are left on the pane;
+            // drawGradesAssignmentCutoffs replaces the cutoff boxes itself.
             pane.CurveList.RemoveAll(delegate(CurveItem ci) { //remove bars
                 return ci.IsBar;
             });
@@ -620,7 +624,7 @@ namespace Eduviz.Gui
             } else if(categoryIndex == 2) {
                 catName = db.getCat3Desc();
             }
-            statisticDataGridView.Columns[0].Name = catName;
+            statisticDataGridView.Columns[0].HeaderText = catName;
         }
 
         private void assignGradesToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -814,9 +818,8 @@ namespace Eduviz.Gui
         }
 
         private double[] getGradesHistogramValues(Boolean viewPercents) {
-            // The histogram has one bin per band: [0, m0], [m0, m1], and so on up to [m_last,
-            // 100]. Both ends are inclusive in numOfStudentsInRange, so a score exactly on a
-            // cutoff is counted in both neighbouring bins.
+            // The histogram has one bin per band: [0, m0), [m0, m1), and so on; the last bin takes
+            // every score from m_last up. A score on a cutoff belongs to the higher grade only.
             double[] vals = new double[gradesRangeSlider.MarkersCount + 1];
             int[] ranges = new int[gradesRangeSlider.MarkersCount];
 
@@ -839,7 +842,7 @@ namespace Eduviz.Gui
                 lower = ranges[i];
                 vals[i] = Math.Round(vals[i], 2);
             }
-            num = numOfStudentsInRange(lower, 100);
+            num = numOfStudentsInRange(lower, Int32.MaxValue);
             if(viewPercents) {
                 double percent = 100 * (num / total);
                 vals[gradesRangeSlider.MarkersCount] = Math.Round(percent, 2);
@@ -853,8 +856,8 @@ namespace Eduviz.Gui
         private double numOfStudentsInRange(int lowerBound, int upperBound) {
             int count = 0;
             for(int i=0; i<result.Length; i++) {
-                // Both bounds are inclusive.
-                if(result[i] >= lowerBound && result[i] <= upperBound) {
+                // The lower bound is inclusive, the upper one exclusive.
+                if(result[i] >= lowerBound && result[i] < upperBound) {
                     count++;
                 }
             }
