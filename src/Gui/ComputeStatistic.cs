@@ -67,8 +67,8 @@ namespace Eduviz.Gui
             if (sum != 100)
             {
                 System.Windows.Forms.MessageBox.Show("Total percentage is not 100%.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-                // okButton carries DialogResult.OK, which would close the dialog. Resetting it to
-                // None keeps the dialog open so the teacher can correct the values.
+                // The dialog result stays None, which keeps the dialog open so the teacher can
+                // correct the values. Only a total of 100 sets it to OK.
                 DialogResult = DialogResult.None;
                 return;
             }
@@ -84,6 +84,7 @@ namespace Eduviz.Gui
                 percents.Add((string) aRow.Cells[1].Value);
             }
 
+            DialogResult = DialogResult.OK;
             Close();
         }
 
