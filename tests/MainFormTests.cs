@@ -103,19 +103,25 @@ namespace Eduviz.Tests
         }
 
         [Fact]
-        public void StudentAverageOnTheFirstGraphMatchesTheSecond()
+        public void StudentAverageIsTheClassAverageForAllAndMatchesOnBothGraphs()
         {
             OnUiThread(() =>
             {
                 using (MainForm form = OpenGradebook())
                 {
+                    ZedGraphControl graph1 = Get<ZedGraphControl>(form, "zedGraphControl1");
+                    double[] classAverages = Ys(Averages(graph1));
+                    Get<RadioButton>(form, "averageStudentRadioButton1").Checked = true;
+                    Assert.Equal("Class average", Averages(graph1).Label.Text);
+                    Assert.Equal(classAverages, Ys(Averages(graph1)));
+
                     foreach (string graph in new[] { "1", "2" })
                     {
                         Get<ComboBox>(form, "studentComboBox" + graph).SelectedIndex = 1;
                         Get<RadioButton>(form, "viewByCat1RadioButton" + graph).Checked = true;
                         Get<RadioButton>(form, "averageStudentRadioButton" + graph).Checked = true;
                     }
-                    CurveItem first = Averages(Get<ZedGraphControl>(form, "zedGraphControl1"));
+                    CurveItem first = Averages(graph1);
                     CurveItem second = Averages(Get<ZedGraphControl>(form, "zedGraphControl2"));
                     Assert.Equal("Ann's average", first.Label.Text);
                     Assert.Equal(Enumerable.Repeat(85.71, 3), Ys(first));

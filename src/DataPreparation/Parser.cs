@@ -451,6 +451,11 @@ namespace Eduviz.DataPreparation
         /// </summary>
         public void getGraphValues(int stuid, int c1id, int c2id, int c3id, out double[] vals, out string[] labels, out string xlabel, out string ylabel, out string long_label, out string val_legend, out string avg_legend, out double[] avgs, bool avgperstu, int viewchoice, bool percents)
         {
+            // With no student chosen, the student's average is the class average.
+            if (stuid == -1)
+            {
+                avgperstu = false;
+            }
             //get the scorelist
             List<Score> scores = Parser.getScoreList(scoreTable, stuid, c1id, c2id, c3id);
             //get the student's or class's sum for each viewchoice
@@ -480,8 +485,7 @@ namespace Eduviz.DataPreparation
             }
             else
             {
-                // This needs stuid to be a valid index when avgperstu is true. A value of -1 would
-                // throw.
+                // avgperstu is true only for a chosen student, so stuid is a valid index here.
                 avg_legend = studentTable[stuid].Name + "'s average";
             }
 
