@@ -167,10 +167,11 @@ namespace Eduviz.Tests
         }
 
         /// <summary>
-        /// Quiz 40%, Exam 40% and Homework 20% give Bob 50, Cid 70, Ann 86 and Dee 90.
+        /// Quiz 40%, Exam 40% and Homework 20% give Bob 50, Cid 70, Ann 86 and Dee 90; a second
+        /// "Final" at 20/20/60 replaces it and gives Ann 88.
         /// </summary>
         [Fact]
-        public void StatisticPlotsWeightedPercentagesAndCountsEachStudentInOneGrade()
+        public void StatisticPlotsWeightedPercentagesReplacesASameNamedOneAndCountsEachStudentInOneGrade()
         {
             OnUiThread(() =>
             {
@@ -181,6 +182,9 @@ namespace Eduviz.Tests
                     GraphPane scatter = Get<ZedGraphControl>(form, "zedGraphControl3").GraphPane;
                     Assert.Equal(new[] { "Bob", "Cid", "Ann", "Dee" }, scatter.XAxis.Scale.TextLabels);
                     Assert.Equal(new[] { 50.0, 70, 86, 90 }, Ys(scatter.CurveList.Single()));
+                    AddStatistic(form, "Final", 0, "20", "20", "60");
+                    Assert.Equal(new object[] { "Final" }, Get<ComboBox>(form, "newStatisticComboBox").Items.Cast<object>());
+                    Assert.Equal(new[] { 50.0, 70, 88, 90 }, Ys(Get<ZedGraphControl>(form, "zedGraphControl3").GraphPane.CurveList.Single()));
 
                     ZedGraphControl histogram = Get<ZedGraphControl>(form, "zedGraphControl4");
                     Assert.Equal(new[] { "F", "D", "C", "B", "A" }, histogram.GraphPane.XAxis.Scale.TextLabels);

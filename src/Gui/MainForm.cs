@@ -596,11 +596,16 @@ namespace Eduviz.Gui
                     statisticList.Add(row);
                 }
 
-                // Dictionary.Add throws if a statistic with the same name already exists.
-                statistics.Add(statisticName, statisticList);
-                newStatisticComboBox.Items.Add(statisticName);
+                // A statistic under a name already in use replaces the earlier one; the name is
+                // listed once.
+                statistics[statisticName] = statisticList;
+                if(!newStatisticComboBox.Items.Contains(statisticName)) {
+                    newStatisticComboBox.Items.Add(statisticName);
+                }
                 newStatisticComboBox.Text = statisticName;
-                updateStatisticDataGridView(statisticName);
+                // Setting Text to the name already selected raises no SelectedIndexChanged, so the
+                // grid and the plots are redrawn here.
+                newStatisticComboBox_SelectedIndexChanged(newStatisticComboBox, EventArgs.Empty);
             }
         }
 
