@@ -65,6 +65,13 @@ namespace Eduviz.Tests
                         Assert.Equal(new[] { "Ann", "Bob", "Cid", "Dee" }, graph.GraphPane.XAxis.Scale.TextLabels);
                         Assert.Equal(4, Bars(graph).Points.Count);
                     }
+
+                    Get<ComboBox>(form, "studentComboBox1").SelectedIndex = 4;
+                    OpenGradebook(form);
+                    Assert.Equal(new object[] { "All", "Ann", "Bob", "Cid", "Dee" }, Get<ComboBox>(form, "studentComboBox1").Items.Cast<object>());
+                    Assert.Equal(new object[] { "All", "Quiz", "Exam", "Homework" }, Get<ComboBox>(form, "cat1ComboBox2").Items.Cast<object>());
+                    Assert.Equal(5, Get<DataGridView>(form, "gradesDataGridView").Rows.Count);
+                    Assert.Equal(new[] { 85.71, 50, 70, 90 }, Ys(Bars(Get<ZedGraphControl>(form, "zedGraphControl1"))));
                 }
             });
         }
@@ -151,7 +158,13 @@ namespace Eduviz.Tests
                         new DialogStep("Compute New Statistic", dialog =>
                         {
                             stayedOpen = true;
-                            FillStatistic(dialog, "Final", new[] { "50", "30", "20" });
+                            FillStatistic(dialog, "Final", new[] { "50%", "30", "20" });
+                            Get<Button>(dialog, "okButton").PerformClick();
+                        }),
+                        new DialogStep("Error", message => message.Close()),
+                        new DialogStep("Compute New Statistic", dialog =>
+                        {
+                            FillStatistic(dialog, "Final", new[] { "33.4", "33.3", "33.3" });
                             Get<Button>(dialog, "okButton").PerformClick();
                         }));
                     Assert.True(stayedOpen);
@@ -160,8 +173,9 @@ namespace Eduviz.Tests
                     Assert.Equal("Final", statistics.SelectedItem);
                     DataGridView grid = Get<DataGridView>(form, "statisticDataGridView");
                     Assert.Equal(new object[] { "Sets", "Logic", "Proofs" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
-                    Assert.Equal(new object[] { 50.0, 30.0, 20.0 }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                    Assert.Equal(new object[] { 33.4, 33.3, 33.3 }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
                     Assert.Equal(4, Get<ZedGraphControl>(form, "zedGraphControl3").GraphPane.CurveList.Single().Points.Count);
+                    Assert.Equal(new[] { 25.0, 0, 25, 25, 25 }, Ys(Bars(Get<ZedGraphControl>(form, "zedGraphControl4"))));
                 }
             });
         }

@@ -10,7 +10,6 @@ namespace Eduviz.Tests
     {
         private static Parser Parse()
         {
-            ResetIds();
             Parser db = new Parser(Gradebook);
             db.parse();
             return db;

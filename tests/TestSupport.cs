@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using Eduviz.DataRepresentation;
 using Eduviz.Gui;
 using Xunit;
 
@@ -56,18 +55,6 @@ namespace Eduviz.Tests
         }
 
         /// <summary>
-        /// Student, Score and Maxscore take their ids from static counters that are never reset,
-        /// while Parser uses those ids as positions in its fresh tables.
-        /// </summary>
-        public static void ResetIds()
-        {
-            foreach (Type type in new[] { typeof(Student), typeof(Score), typeof(Maxscore) })
-            {
-                type.GetField("uniqueId", Members).SetValue(null, 0);
-            }
-        }
-
-        /// <summary>
         /// Runs a test's body on a thread of its own, the one its windows belong to.
         /// </summary>
         public static void OnUiThread(Action body)
@@ -101,19 +88,23 @@ namespace Eduviz.Tests
             return form;
         }
 
+        public static MainForm OpenGradebook()
+        {
+            MainForm form = StartMainForm();
+            OpenGradebook(form);
+            return form;
+        }
+
         /// <summary>
         /// Chooses the gradebook in the form's own Open File dialog and accepts it, as OK in that
         /// dialog does.
         /// </summary>
-        public static MainForm OpenGradebook()
+        public static void OpenGradebook(MainForm form)
         {
-            MainForm form = StartMainForm();
-            ResetIds();
             OpenFileDialog dialog = Get<OpenFileDialog>(form, "openFileDialog");
             dialog.FileName = Gradebook;
             typeof(FileDialog).GetMethod("OnFileOk", Members).Invoke(dialog, new object[] { new CancelEventArgs() });
             Application.DoEvents();
-            return form;
         }
 
         /// <summary>

@@ -37,6 +37,9 @@ namespace Eduviz.DataPreparation
 
             maxscoreTable = new List<Maxscore>();
             scoreTable = new List<Score>();
+            // Ids are positions in the tables above, so a file read later numbers from 0 again.
+            Student.resetUniqueId();
+            Maxscore.resetUniqueId();
         }
 
         public void parse()

@@ -9,8 +9,8 @@ namespace Eduviz.DataRepresentation
     public class Maxscore
     {
         /// <summary>
-        /// This static counter is shared by all maxscores and never reset. Parser uses MaxscoreId
-        /// as the entry's position in maxscoreTable.
+        /// This static counter is shared by all maxscores; a new Parser sets it back to 0. Parser
+        /// uses MaxscoreId as the entry's position in maxscoreTable.
         /// </summary>
         static int uniqueId;
         int maxscoreId;
@@ -32,6 +32,11 @@ namespace Eduviz.DataRepresentation
         {
             this.maxscoreId = uniqueId;
             uniqueId++;
+        }
+
+        internal static void resetUniqueId()
+        {
+            uniqueId = 0;
         }
 
         public int MaxscoreId

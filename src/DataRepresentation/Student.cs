@@ -5,8 +5,8 @@ namespace Eduviz.DataRepresentation
     public class Student
     {
         /// <summary>
-        /// The counter is shared by all instances. Ids start at 0 and rise by one per constructed
-        /// Student, in creation order.
+        /// The counter is shared by all instances. Ids start at 0, again for each new Parser, and
+        /// rise by one per constructed Student, in creation order.
         /// </summary>
         private static int uniqueId = 0;
         private int studentId;
@@ -30,6 +30,11 @@ namespace Eduviz.DataRepresentation
         {
             studentId = uniqueId;
             uniqueId++;
+        }
+
+        internal static void resetUniqueId()
+        {
+            uniqueId = 0;
         }
 
         public int StudentId

@@ -58,13 +58,21 @@ namespace Eduviz.Gui
         void okButton_Click(object sender, EventArgs e)
         {
             //Checks if the categories add up to 100%
-            double sum = 0;
+            double sum = 0, percent;
             foreach (DataGridViewRow aRow in statisticDataGridView.Rows)
             {
-                sum = sum + Convert.ToDouble(aRow.Cells[1].Value);
+                // An empty cell counts as 0; text that is no number, such as "40%", makes the sum
+                // NaN.
+                String text = Convert.ToString(aRow.Cells[1].Value);
+                if (!Double.TryParse(text, out percent) && text.Length != 0)
+                {
+                    percent = Double.NaN;
+                }
+                sum = sum + percent;
             }
 
-            if (sum != 100)
+            // Sums of fractions such as 33.4 + 33.3 + 33.3 are off 100 by a rounding error only.
+            if (Double.IsNaN(sum) || Math.Abs(sum - 100) > 1e-9)
             {
                 System.Windows.Forms.MessageBox.Show("Total percentage is not 100%.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 // The dialog result stays None, which keeps the dialog open so the teacher can

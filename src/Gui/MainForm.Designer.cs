@@ -1567,7 +1567,7 @@ namespace Eduviz.Gui
             // 
             // openFileDialog
             // 
-            this.openFileDialog.Filter = "CSV files (*.csv)|*csv|All Files (*.*)|*.*";
+            this.openFileDialog.Filter = "CSV files (*.csv)|*.csv|All Files (*.*)|*.*";
             this.openFileDialog.InitialDirectory = "C:\\";
             this.openFileDialog.Title = "Open File";
             this.openFileDialog.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog_FileOk);

@@ -92,6 +92,15 @@ namespace Eduviz.Gui
         }
 
         private void openAndReadFile(String filename) {
+            // A file read before left its names in the combo boxes. Each goes back to "All" and
+            // drops them while that file's tables still back the graphs it redraws.
+            foreach(ComboBox comboBox in new ComboBox[] { studentComboBox1, studentComboBox2, cat1ComboBox1,
+                    cat1ComboBox2, cat2ComboBox1, cat2ComboBox2, cat3ComboBox1, cat3ComboBox2 }) {
+                comboBox.SelectedIndex = 0;
+                while(comboBox.Items.Count > 1) {
+                    comboBox.Items.RemoveAt(1);
+                }
+            }
             db = new Parser(filename);
             db.parse();
             
@@ -316,9 +325,10 @@ namespace Eduviz.Gui
             }
 
             for(int i=0; i<studentNames.Count; i++) {
-                // Scores are rounded to 2 places here. The sorted plot uses these rounded values,
-                // while result keeps the unrounded sums used by the histogram.
-                infoList.Add(new StatisticInfo(studentNames[i], Math.Round(result[i], 2)));
+                // Scores are rounded to 2 places here, for the sorted plot and the histogram alike,
+                // so a weight such as 33.3 leaves no 89.99999 under a cutoff of 90.
+                result[i] = Math.Round(result[i], 2);
+                infoList.Add(new StatisticInfo(studentNames[i], result[i]));
             }
 
             infoList.Sort(compareByValue);
@@ -515,11 +525,11 @@ namespace Eduviz.Gui
         private void statisticUpdateButton_Click(object sender, EventArgs e) {
             double total = 0.0;
             foreach(DataGridViewRow row in statisticDataGridView.Rows) {
-                total += Convert.ToDouble((String)row.Cells[1].Value);
+                total += Convert.ToDouble(row.Cells[1].Value);
             }
-            // Exact comparison of the summed doubles. Only a message is shown; the stored
+            // A rounding error in the sum still counts as 100. Only a message is shown; the stored
             // statistic is not changed.
-            if(total != 100.0) {
+            if(Math.Abs(total - 100.0) > 1e-9) {
                 MessageBox.Show("Total percentage is not 100%.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
@@ -607,6 +617,7 @@ namespace Eduviz.Gui
                 // grid and the plots are redrawn here.
                 newStatisticComboBox_SelectedIndexChanged(newStatisticComboBox, EventArgs.Empty);
             }
+            computeStatistic.Dispose();
         }
 
         private void updateStatisticDataGridView(String statisticName) {
@@ -650,6 +661,7 @@ namespace Eduviz.Gui
         private void assignGrades() {
             AssignGrades grades = new AssignGrades(db);
             DialogResult diagResult = grades.ShowDialog();
+            grades.Dispose();
         }
 
         private void studentComboBox1_SelectedIndexChanged(object sender, EventArgs e) {
@@ -735,6 +747,8 @@ namespace Eduviz.Gui
         }
 
         private void initGradesDataGridView(int numGrades) {
+            // A file opened before left its rows here.
+            gradesDataGridView.Rows.Clear();
             gradesDataGridView.Rows.Add("A", 90);
             gradesDataGridView.Rows.Add("B", 80);
             gradesDataGridView.Rows.Add("C", 70);
@@ -942,6 +956,7 @@ namespace Eduviz.Gui
         private void aboutEduVizToolStripMenuItem_Click(object sender, EventArgs e) {
             About about = new About();
             about.ShowDialog();
+            about.Dispose();
         }
 
         private void helpContentsToolStripMenuItem_Click(object sender, EventArgs e) {
