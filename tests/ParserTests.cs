@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using Eduviz.DataPreparation;
 using Xunit;
@@ -8,21 +10,37 @@ namespace Eduviz.Tests
     [Collection("Parser")]
     public class ParserTests
     {
-        private static Parser Parse()
+        private static Parser Parse(string file = null)
         {
-            Parser db = new Parser(Gradebook);
+            Parser db = new Parser(file ?? Gradebook);
             db.parse();
             return db;
         }
 
         [Fact]
-        public void ColumnsSharingAllThreeCategoriesAddUpAndEmptyCellsCountAsZero()
+        public void ColumnsSharingAllThreeCategoriesAddUpEmptyCellsCountAsZeroAndPointsAreDecimalInAnyCulture()
         {
             Parse();
             Assert.Equal(new[] { 20.0, 50, 20, 50 }, Parser.maxscoreTable.Select(m => m.Max));
             Assert.Equal(new[] { 20.0, 100, 20 }, Parser.cat1Table.Select(c => c.Max));
             Assert.Equal(16, Parser.scoreTable.Count);
             Assert.Equal(new[] { 17.0, 10, 14, 18 }, Parser.scoreTable.Where(s => s.MaxscoreId == 0).Select(s => s.Points));
+
+            string file = Path.GetTempFileName();
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                File.WriteAllText(file, "Type,Quiz\nWeek,1\nTopic,Sets\nMax,10.5\nAnn,8.5\n");
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                Parse(file);
+                Assert.Equal(10.5, Parser.maxscoreTable.Single().Max);
+                Assert.Equal(8.5, Parser.scoreTable.Single().Points);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                File.Delete(file);
+            }
         }
 
         [Fact]

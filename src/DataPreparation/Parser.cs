@@ -2,6 +2,7 @@ namespace Eduviz.DataPreparation
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
     using Eduviz.DataRepresentation;
 
@@ -51,6 +52,8 @@ namespace Eduviz.DataPreparation
             var reader = new StreamReader(fs);
             char[] charSeparators = new char[] { Comma };
             int i = 0;
+            // Disposing the reader closes it and the file stream, also when a row fails to parse.
+            using (reader)
             while (!reader.EndOfStream)
             {
                 String line = reader.ReadLine();
@@ -127,7 +130,7 @@ namespace Eduviz.DataPreparation
                             double max;
                             if (result[j].Length != 0)
                             {
-                                max = Convert.ToDouble(result[j]);
+                                max = Convert.ToDouble(result[j], CultureInfo.InvariantCulture);
                             }
                             else
                             {
@@ -175,7 +178,7 @@ namespace Eduviz.DataPreparation
                             // An empty score cell counts as 0 points.
                             if (!result[j].Equals(""))
                             {
-                                point = Convert.ToDouble(result[j]);
+                                point = Convert.ToDouble(result[j], CultureInfo.InvariantCulture);
                             }
                             else
                             {
@@ -202,8 +205,6 @@ namespace Eduviz.DataPreparation
                 }
                 i++;
             }
-            reader.Close();
-            fs.Close();
         }
 
         private static int getCatIndex(List<Category> table, string name)
