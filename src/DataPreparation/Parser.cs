@@ -21,20 +21,20 @@ namespace Eduviz.DataPreparation
 
         public static List<Maxscore> maxscoreTable;
         public static List<Score> scoreTable;
-        List<Category> cat1TableTemp;
-        List<Category> cat2TableTemp;
-        List<Category> cat3TableTemp;
+        List<Category> cat1ByColumn;
+        List<Category> cat2ByColumn;
+        List<Category> cat3ByColumn;
 
         public Parser(string filename)
         {
             this.filename = filename;
             studentTable = new List<Student>();
             cat1Table = new List<Category>();
-            this.cat1TableTemp = new List<Category>();
+            this.cat1ByColumn = new List<Category>();
             cat2Table = new List<Category>();
-            cat2TableTemp = new List<Category>();
+            cat2ByColumn = new List<Category>();
             cat3Table = new List<Category>();
-            this.cat3TableTemp = new List<Category>();
+            this.cat3ByColumn = new List<Category>();
 
             maxscoreTable = new List<Maxscore>();
             scoreTable = new List<Score>();
@@ -77,14 +77,14 @@ namespace Eduviz.DataPreparation
                                 // 0.
                                 Category temp1 = new Category(result[j], result[0], k1);
                                 cat1Table.Add(temp1);
-                                // cat1TableTemp keeps one entry per column, duplicates included.
-                                // Column j maps to cat1TableTemp[j - 1].
-                                cat1TableTemp.Add(cat1Table[k1]);
+                                // cat1ByColumn keeps one entry per column, duplicates included.
+                                // Column j maps to cat1ByColumn[j - 1].
+                                cat1ByColumn.Add(cat1Table[k1]);
                                 k1++;
                             }
                             else
                             {
-                                cat1TableTemp.Add(cat1Table[exists]);
+                                cat1ByColumn.Add(cat1Table[exists]);
                             }
                         }
                         break;
@@ -97,12 +97,12 @@ namespace Eduviz.DataPreparation
                             {
                                 Category temp2 = new Category(result[j], result[0], k2);
                                 cat2Table.Add(temp2);
-                                cat2TableTemp.Add(cat2Table[k2]);
+                                cat2ByColumn.Add(cat2Table[k2]);
                                 k2++;
                             }
                             else
                             {
-                                cat2TableTemp.Add(cat2Table[exists]);
+                                cat2ByColumn.Add(cat2Table[exists]);
                             }
                         }
                         break;
@@ -115,12 +115,12 @@ namespace Eduviz.DataPreparation
                             {
                                 Category temp3 = new Category(result[j], result[0], k3);
                                 cat3Table.Add(temp3);
-                                cat3TableTemp.Add(cat3Table[k3]);
+                                cat3ByColumn.Add(cat3Table[k3]);
                                 k3++;
                             }
                             else
                             {
-                                cat3TableTemp.Add(cat3Table[exists]);
+                                cat3ByColumn.Add(cat3Table[exists]);
                             }
                         }
                         break;
@@ -137,10 +137,10 @@ namespace Eduviz.DataPreparation
                                 max = 0;
                             }
                             // A max or student row with more columns than the header rows throws
-                            // here, because there is no matching Temp entry.
-                            int cat1id = Parser.getCatIndex(cat1Table, cat1TableTemp[j - 1].Name);
-                            int cat2id = Parser.getCatIndex(cat2Table, cat2TableTemp[j - 1].Name);
-                            int cat3id = Parser.getCatIndex(cat3Table, cat3TableTemp[j - 1].Name);
+                            // here, because cat1ByColumn has no entry for the column.
+                            int cat1id = Parser.getCatIndex(cat1Table, cat1ByColumn[j - 1].Name);
+                            int cat2id = Parser.getCatIndex(cat2Table, cat2ByColumn[j - 1].Name);
+                            int cat3id = Parser.getCatIndex(cat3Table, cat3ByColumn[j - 1].Name);
                             // Columns that share the same three categories collapse into one
                             // Maxscore, and their maxima add up. For example, two columns worth 10
                             // and 20 give one entry with Max 30.
@@ -156,9 +156,9 @@ namespace Eduviz.DataPreparation
                             }
                             // Category totals add every column of the category. These lookups need
                             // Id to equal the list position.
-                            cat1Table[cat1TableTemp[j-1].Id].Max += max;
-                            cat2Table[cat2TableTemp[j-1].Id].Max += max;
-                            cat3Table[cat3TableTemp[j-1].Id].Max += max;
+                            cat1Table[cat1ByColumn[j-1].Id].Max += max;
+                            cat2Table[cat2ByColumn[j-1].Id].Max += max;
+                            cat3Table[cat3ByColumn[j-1].Id].Max += max;
                         }
                         break;
                     default:
@@ -170,9 +170,9 @@ namespace Eduviz.DataPreparation
                         {
                             double point;
                             //maxscore
-                            int cat1id = Parser.getCatIndex(cat1Table, cat1TableTemp[j - 1].Name);
-                            int cat2id = Parser.getCatIndex(cat2Table, cat2TableTemp[j - 1].Name);
-                            int cat3id = Parser.getCatIndex(cat3Table, cat3TableTemp[j - 1].Name);
+                            int cat1id = Parser.getCatIndex(cat1Table, cat1ByColumn[j - 1].Name);
+                            int cat2id = Parser.getCatIndex(cat2Table, cat2ByColumn[j - 1].Name);
+                            int cat3id = Parser.getCatIndex(cat3Table, cat3ByColumn[j - 1].Name);
                             int maxscoreindex = Parser.getMaxScoreIndex(maxscoreTable, cat1id, cat2id, cat3id);
 
                             // An empty score cell counts as 0 points.
@@ -671,10 +671,10 @@ namespace Eduviz.DataPreparation
             // The array length follows the chart's values, but the loops below fill it from a
             // separate regrouping of the same filter.
             avgs = new double[scores.Count];
-            List<Score> bilscores = getScoreList(scoreTable, stuid, c1id, c2id, c3id);
-            List<Maxscore> bilsumtable;
-            List<Score> bilnewscores;
-            getSumValues(bilscores, out bilsumtable, out bilnewscores, viewchoice);
+            List<Score> filteredScores = getScoreList(scoreTable, stuid, c1id, c2id, c3id);
+            List<Maxscore> filteredSumtable;
+            List<Score> filteredNewscores;
+            getSumValues(filteredScores, out filteredSumtable, out filteredNewscores, viewchoice);
             if (!avgperstu)
             {
                 //all class avgs
@@ -689,13 +689,13 @@ namespace Eduviz.DataPreparation
                         //always have the same number of scores
                         //just find class avg for for a student, since only one score can be retrieved by students in students view.
                         //here we retrieve it.
-                        fillOneAvg(bilnewscores, bilsumtable, out avgs[i], percents);
+                        fillOneAvg(filteredNewscores, filteredSumtable, out avgs[i], percents);
                         avgs[i] = Math.Round(avgs[i], 2);
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < bilnewscores.Count; i++)
+                    for (int i = 0; i < filteredNewscores.Count; i++)
                     {
                         //now we may have different numbers of scores for retrieval, since the viewchoice is no longer students
                         List<Score> newscores = new List<Score>();
@@ -707,15 +707,15 @@ namespace Eduviz.DataPreparation
                                 newscores = getScoreList(scoreTable, -1, c1id, c2id, c3id);
                                 break;
                             case ViewOption.Cat1:
-                                // The group's category id comes from bilsumtable through the group
-                                // index stored in MaxscoreId.
-                                newscores = getScoreList(scoreTable, -1, bilsumtable[bilnewscores[i].MaxscoreId].Cat1Id, c2id, c3id);
+                                // The group's category id comes from filteredSumtable through the
+                                // group index stored in MaxscoreId.
+                                newscores = getScoreList(scoreTable, -1, filteredSumtable[filteredNewscores[i].MaxscoreId].Cat1Id, c2id, c3id);
                                 break;
                             case ViewOption.Cat2:
-                                newscores = getScoreList(scoreTable, -1, c1id, bilsumtable[bilnewscores[i].MaxscoreId].Cat2Id, c3id);
+                                newscores = getScoreList(scoreTable, -1, c1id, filteredSumtable[filteredNewscores[i].MaxscoreId].Cat2Id, c3id);
                                 break;
                             case ViewOption.Cat3:
-                                newscores = getScoreList(scoreTable, -1, c1id, c2id, bilsumtable[bilnewscores[i].MaxscoreId].Cat3Id);
+                                newscores = getScoreList(scoreTable, -1, c1id, c2id, filteredSumtable[filteredNewscores[i].MaxscoreId].Cat3Id);
                                 break;
                         }
                         //fill average by this newscores
@@ -743,10 +743,10 @@ namespace Eduviz.DataPreparation
             }
             else
             {
-                for (int i = 0; i < bilnewscores.Count; i++)
+                for (int i = 0; i < filteredNewscores.Count; i++)
                 {
                     //you only have one student scoreper the access scores, so you can directlu apply the scores according to the viewchoice to find the average score
-                    fillOneAvg(bilnewscores, sumtable, out avgs[i], percents);
+                    fillOneAvg(filteredNewscores, sumtable, out avgs[i], percents);
                     avgs[i] = Math.Round(avgs[i], 2);
                 }
             }
