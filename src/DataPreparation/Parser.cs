@@ -75,8 +75,7 @@ namespace Eduviz.DataPreparation
                                 // Column 0 of the header row becomes Desc on every category of
                                 // this level. The getCatNDesc methods therefore read it from entry
                                 // 0.
-                                Category temp1 = new Category(result[j], result[0], k1);
-                                cat1Table.Add(temp1);
+                                cat1Table.Add(new Category(result[j], result[0], k1));
                                 // cat1ByColumn keeps one entry per column, duplicates included.
                                 // Column j maps to cat1ByColumn[j - 1].
                                 cat1ByColumn.Add(cat1Table[k1]);
@@ -95,8 +94,7 @@ namespace Eduviz.DataPreparation
                             int exists = getCatIndex(cat2Table, result[j]);
                             if (exists == -1)
                             {
-                                Category temp2 = new Category(result[j], result[0], k2);
-                                cat2Table.Add(temp2);
+                                cat2Table.Add(new Category(result[j], result[0], k2));
                                 cat2ByColumn.Add(cat2Table[k2]);
                                 k2++;
                             }
@@ -113,8 +111,7 @@ namespace Eduviz.DataPreparation
                             int exists = getCatIndex(cat3Table, result[j]);
                             if (exists == -1)
                             {
-                                Category temp3 = new Category(result[j], result[0], k3);
-                                cat3Table.Add(temp3);
+                                cat3Table.Add(new Category(result[j], result[0], k3));
                                 cat3ByColumn.Add(cat3Table[k3]);
                                 k3++;
                             }
@@ -147,8 +144,7 @@ namespace Eduviz.DataPreparation
                             int exists = getMaxScoreIndex(maxscoreTable, cat1id, cat2id, cat3id);
                             if (exists == -1)
                             {
-                                Maxscore temp = new Maxscore(cat1id, cat2id, cat3id, max);
-                                maxscoreTable.Add(temp);
+                                maxscoreTable.Add(new Maxscore(cat1id, cat2id, cat3id, max));
                             }
                             else
                             {
@@ -193,8 +189,7 @@ namespace Eduviz.DataPreparation
                                 // Score stores MaxscoreId, and later code uses it as an index into
                                 // maxscoreTable. That id must match the entry's position in the
                                 // list.
-                                Score temp = new Score(maxscoreTable[maxscoreindex].MaxscoreId, tempStudent.StudentId, point);
-                                scoreTable.Add(temp);
+                                scoreTable.Add(new Score(maxscoreTable[maxscoreindex].MaxscoreId, tempStudent.StudentId, point));
                             }
                             else
                             {
@@ -302,9 +297,8 @@ namespace Eduviz.DataPreparation
         {
             List<Score> temp1 = getCat1ScoreList(table, c1id, stuid);
             List<Score> temp2 = getCat2ScoreList(temp1, c2id, stuid);
-            List<Score> temp3 = getCat3ScoreList(temp2, c3id, stuid);
 
-            return temp3;
+            return getCat3ScoreList(temp2, c3id, stuid);
         }
 
         private static List<Score> getCat1ScoreList(List<Score> table, int cat1id, int stuid)
