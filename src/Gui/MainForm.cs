@@ -215,22 +215,22 @@ namespace Eduviz.Gui
         /// 0.
         /// </summary>
         private int getViewChoice(GraphControls graphid) {
-            int viewchoice = 0;
+            int viewchoice = ViewOption.Students;
             if(graphid == GraphControls.ExplorationGraph1) {
                 if(viewByCat1RadioButton1.Checked) {
-                    viewchoice = 1;
+                    viewchoice = ViewOption.Cat1;
                 } else if(viewByCat2RadioButton1.Checked) {
-                    viewchoice = 2;
+                    viewchoice = ViewOption.Cat2;
                 } else if(viewByCat3RadioButton1.Checked) {
-                    viewchoice = 3;
+                    viewchoice = ViewOption.Cat3;
                 }
             } else if(graphid == GraphControls.ExplorationGraph2) {
                 if(viewByCat1RadioButton2.Checked) {
-                    viewchoice = 1;
+                    viewchoice = ViewOption.Cat1;
                 } else if(viewByCat2RadioButton2.Checked) {
-                    viewchoice = 2;
+                    viewchoice = ViewOption.Cat2;
                 } else if(viewByCat3RadioButton2.Checked) {
-                    viewchoice = 3;
+                    viewchoice = ViewOption.Cat3;
                 }
             }
             return viewchoice;
@@ -274,8 +274,8 @@ namespace Eduviz.Gui
 
             GraphPane pane = graph.GraphPane;
 
-            int percentstuint = 0; // 0==false
-            Boolean percentstuBool = true;
+            int viewchoice = ViewOption.Students;
+            Boolean percents = true;
             Boolean avgperstu = false;
 
             List<double[]> valueList = new List<double[]>();
@@ -292,17 +292,17 @@ namespace Eduviz.Gui
                     case 1:
                         db.getGraphValues(-1, k, -1, -1, out vals, out labels, out xlabel,
                             out ylabel, out long_label, out val_legend, out avg_legend, out avgs,
-                            avgperstu, percentstuint, percentstuBool);
+                            avgperstu, viewchoice, percents);
                         break;
                     case 2:
                         db.getGraphValues(-1, -1, k, -1, out vals, out labels, out xlabel,
                             out ylabel, out long_label, out val_legend, out avg_legend, out avgs,
-                            avgperstu, percentstuint, percentstuBool);
+                            avgperstu, viewchoice, percents);
                         break;
                     default:
                         db.getGraphValues(-1, -1, -1, k, out vals, out labels, out xlabel,
                             out ylabel, out long_label, out val_legend, out avg_legend, out avgs,
-                            avgperstu, percentstuint, percentstuBool);
+                            avgperstu, viewchoice, percents);
                         break;
                 }
                     valueList.Add(vals);
