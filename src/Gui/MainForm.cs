@@ -372,8 +372,8 @@ namespace Eduviz.Gui
             double x1 = pane.XAxis.Scale.Min;
             double width = pane.XAxis.Scale.Max - pane.XAxis.Scale.Min;
 
-            int tmp1;
-            int tmp2 = 0;
+            int bandTop;
+            int bandBottom = 0;
             foreach(BoxObj band in cutoffBands) {
                 pane.GraphObjList.Remove(band);
             }
@@ -384,12 +384,12 @@ namespace Eduviz.Gui
             // i takes colors[i], so F is red and A is green.
             int lim = gradesDataGridView.Rows.Count-1;
             for(int i=0; i<lim; i++) {
-                tmp1 = (Int32)gradesDataGridView.Rows[lim-i-1].Cells[1].Value;
-                addCutoffBand(i, pane, x1, tmp1, width, tmp1-tmp2);
-                tmp2 = tmp1;
+                bandTop = (Int32)gradesDataGridView.Rows[lim-i-1].Cells[1].Value;
+                addCutoffBand(i, pane, x1, bandTop, width, bandTop-bandBottom);
+                bandBottom = bandTop;
             }
-            tmp1 = 100;
-            addCutoffBand(lim, pane, x1, tmp1, width, tmp1-tmp2);
+            bandTop = 100;
+            addCutoffBand(lim, pane, x1, bandTop, width, bandTop-bandBottom);
         }
 
         /// <summary>
@@ -660,7 +660,7 @@ namespace Eduviz.Gui
         /// </summary>
         private void assignGrades() {
             AssignGrades grades = new AssignGrades(db);
-            DialogResult diagResult = grades.ShowDialog();
+            grades.ShowDialog();
             grades.Dispose();
         }
 
