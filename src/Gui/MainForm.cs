@@ -612,10 +612,13 @@ namespace Eduviz.Gui
                 if(!newStatisticComboBox.Items.Contains(statisticName)) {
                     newStatisticComboBox.Items.Add(statisticName);
                 }
+                int selectedIndex = newStatisticComboBox.SelectedIndex;
                 newStatisticComboBox.Text = statisticName;
                 // Setting Text to the name already selected raises no SelectedIndexChanged, so the
-                // grid and the plots are redrawn here.
-                newStatisticComboBox_SelectedIndexChanged(newStatisticComboBox, EventArgs.Empty);
+                // grid and the plots are redrawn here only then.
+                if(newStatisticComboBox.SelectedIndex == selectedIndex) {
+                    newStatisticComboBox_SelectedIndexChanged(newStatisticComboBox, EventArgs.Empty);
+                }
             }
             computeStatistic.Dispose();
         }
